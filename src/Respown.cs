@@ -29,6 +29,7 @@ public class Respown : UnityEngine.MonoBehaviour
             this.transform.rotation = rotation;
             rotation = this.transform.rotation;
             rotation.z = 0;
+            rotation.w = 1;
             this.transform.rotation = rotation;
         }
     }
