@@ -1,8 +1,8 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-public class Respown : UnityEngine.MonoBehaviour
+[Serializable]
+public class Respown : MonoBehaviour
 {
     public virtual void Update()
     {
